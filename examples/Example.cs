@@ -1,0 +1,23 @@
+#:project ../src/GPGS.csproj
+using System;
+using Com.Google.Android.Gms.Common.Api;
+
+// Prints, for each status code given on the command line, whether the call for an id succeeded.
+foreach (var code in args)
+{
+    new Printer().onResult(new Status(int.Parse(code)));
+}
+
+/// <summary>
+/// A callback that prints the outcome it reads from a call's status.
+/// </summary>
+class Printer : ResultCallback<Status>
+{
+    public void onResult(Status result)
+    {
+        var status = result.getStatus();
+        Console.WriteLine(status.isSuccess()
+            ? $"{GPGSIds.leaderboard_highest_points}: success"
+            : $"{GPGSIds.leaderboard_highest_points}: failed with code {status.getStatusCode()}");
+    }
+}
