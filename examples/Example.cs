@@ -3,9 +3,10 @@ using System;
 using Com.Google.Android.Gms.Common.Api;
 
 // Prints, for each status code given on the command line, whether the call for an id succeeded.
+var printer = new Printer();
 foreach (var code in args)
 {
-    new Printer().onResult(new Status(int.Parse(code)));
+    printer.onResult(new Status(int.Parse(code)));
 }
 
 /// <summary>
@@ -16,8 +17,7 @@ class Printer : ResultCallback<Status>
     public void onResult(Status result)
     {
         var status = result.getStatus();
-        Console.WriteLine(status.isSuccess()
-            ? $"{GPGSIds.leaderboard_highest_points}: success"
-            : $"{GPGSIds.leaderboard_highest_points}: failed with code {status.getStatusCode()}");
+        var outcome = status.isSuccess() ? "success" : $"failed with code {status.getStatusCode()}";
+        Console.WriteLine($"{GPGSIds.leaderboard_highest_points}: {outcome}");
     }
 }
