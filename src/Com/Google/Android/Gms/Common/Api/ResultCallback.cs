@@ -8,6 +8,6 @@ namespace Com.Google.Android.Gms.Common.Api
         /// <summary>
         /// Runs when the response to a call is available, with a result of the requested type.
         /// </summary>
-        void onResult(R arg_Result_1);
+        void onResult(R result);
     }
 }
